@@ -6,8 +6,8 @@ using System;
 a = numbers_pkg.make_value__2(1.0)._deep_clone();b = numbers_pkg.make_value__2(1.0)._deep_clone();c = numbers_pkg.make_value__2(0.0)._deep_clone();d = numbers_pkg.make_value__2(0.0)._deep_clone();
 string e = numbers_pkg.string_of(numbers_pkg.make_string_value("Input the height."));
 // Height goes into c and width into d, so the prompt order fixes which value sizes each axis.
-c = ada_runtime_pkg.prompt_dialog(e, Convert.ToBoolean(false))._deep_clone();e = numbers_pkg.string_of(numbers_pkg.make_string_value("Input the width"));
-d = ada_runtime_pkg.prompt_dialog(e, Convert.ToBoolean(false))._deep_clone();
+c = ada_runtime_pkg.prompt_dialog(e, false)._deep_clone();e = numbers_pkg.string_of(numbers_pkg.make_string_value("Input the width"));
+d = ada_runtime_pkg.prompt_dialog(e, false)._deep_clone();
 dotnetgraphlibrary.dotnetgraph.Open_Graph_Window(numbers_pkg.integer_of(numbers_pkg.make_value__2(500.0)), numbers_pkg.integer_of(numbers_pkg.make_value__2(500.0)));
 
 dotnetgraphlibrary.dotnetgraph.Set_Window_Title("RAPTORGraph\x00");
