@@ -12,10 +12,10 @@ class MyType
     a = numbers_pkg.make_value__2 (0.0)._deep_clone ();
     b = numbers_pkg.make_value__2 (0.0)._deep_clone ();
     c = numbers_pkg.make_value__2 (0.0)._deep_clone ();
-    string _arg1 = numbers_pkg.string_of (numbers_pkg.make_string_value ("Input 'a'"));
-    a = ada_runtime_pkg.prompt_dialog (_arg1, false)._deep_clone ();
-    _arg1 = numbers_pkg.string_of (numbers_pkg.make_string_value ("Input 'b'"));
-    b = ada_runtime_pkg.prompt_dialog (_arg1, false)._deep_clone ();
+    string prompt = numbers_pkg.string_of (numbers_pkg.make_string_value ("Input 'a'"));
+    a = ada_runtime_pkg.prompt_dialog (prompt, false)._deep_clone ();
+    prompt = numbers_pkg.string_of (numbers_pkg.make_string_value ("Input 'b'"));
+    b = ada_runtime_pkg.prompt_dialog (prompt, false)._deep_clone ();
     // Saves the first input in c before a is overwritten; without it the original a would be lost
     // and both would end up holding b.
     c = a._deep_clone ();

@@ -4,10 +4,10 @@ using System;
   {random_generator = new Random();ada_interpreter_pkg.adainit();numbers.value a = new numbers.value();numbers.value b = new numbers.value();numbers.value c = new numbers.value();numbers.value d = new numbers.value();
 // Both corner coordinates start at 1; the sizes start at 0 until the prompts overwrite them.
 a = numbers_pkg.make_value__2(1.0)._deep_clone();b = numbers_pkg.make_value__2(1.0)._deep_clone();c = numbers_pkg.make_value__2(0.0)._deep_clone();d = numbers_pkg.make_value__2(0.0)._deep_clone();
-string e = numbers_pkg.string_of(numbers_pkg.make_string_value("Input the height."));
+string prompt = numbers_pkg.string_of(numbers_pkg.make_string_value("Input the height."));
 // Height goes into c and width into d, so the prompt order fixes which value sizes each axis.
-c = ada_runtime_pkg.prompt_dialog(e, false)._deep_clone();e = numbers_pkg.string_of(numbers_pkg.make_string_value("Input the width"));
-d = ada_runtime_pkg.prompt_dialog(e, false)._deep_clone();
+c = ada_runtime_pkg.prompt_dialog(prompt, false)._deep_clone();prompt = numbers_pkg.string_of(numbers_pkg.make_string_value("Input the width"));
+d = ada_runtime_pkg.prompt_dialog(prompt, false)._deep_clone();
 dotnetgraphlibrary.dotnetgraph.Open_Graph_Window(numbers_pkg.integer_of(numbers_pkg.make_value__2(500.0)), numbers_pkg.integer_of(numbers_pkg.make_value__2(500.0)));
 
 dotnetgraphlibrary.dotnetgraph.Set_Window_Title("RAPTORGraph\x00");

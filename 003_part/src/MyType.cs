@@ -15,10 +15,10 @@ class MyType
         a = numbers_pkg.make_value__2(0d)._deep_clone();
         b = numbers_pkg.make_value__2(0d)._deep_clone();
         c = numbers_pkg.make_value__2(0d)._deep_clone();
-        string A = numbers_pkg.string_of(numbers_pkg.make_string_value("Input a"));
-        a = ada_runtime_pkg.prompt_dialog(A,false)._deep_clone();
-        A = numbers_pkg.string_of(numbers_pkg.make_string_value("Input b"));
-        b = ada_runtime_pkg.prompt_dialog(A,false)._deep_clone();
+        string prompt = numbers_pkg.string_of(numbers_pkg.make_string_value("Input a"));
+        a = ada_runtime_pkg.prompt_dialog(prompt,false)._deep_clone();
+        prompt = numbers_pkg.string_of(numbers_pkg.make_string_value("Input b"));
+        b = ada_runtime_pkg.prompt_dialog(prompt,false)._deep_clone();
         // The sum is kept in c so the output line can reuse it.
         c = numbers_pkg.Oadd(a,b)._deep_clone();
         // The label and c are joined by the same add routine that summed the numbers.
